@@ -1,4 +1,5 @@
 using System;
+using System.ComponentModel;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
@@ -153,7 +154,8 @@ namespace EvtaDor.BizPeri.Client.WinUI.Tests
         {
             FrmExpressSendingAnnal form = Show();
             Control band = Find<Control>(form, "ikGradualLabel1");
-            System.ComponentModel.IContainer components = band.Site.Container;
+            IContainer components = band.Site.Container;
+            components.Add(new Component());
             form.Close();
             Assert.True(form.IsDisposed);
             Assert.True(band.IsDisposed);
