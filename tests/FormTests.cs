@@ -15,6 +15,10 @@ namespace EvtaDor.BizPeri.Client.WinUI.Tests
     /// </summary>
     public class FormTests
     {
+        /// <summary>
+        /// Job 1: the form opens maximized with its title, icon, blue-to-white caption band, the toolbar
+        /// buttons the form makes visible, and the four tabs in order.
+        /// </summary>
         [Fact]
         public void StartShowsCaptionBandToolbarAndTabs()
         {
@@ -47,6 +51,10 @@ namespace EvtaDor.BizPeri.Client.WinUI.Tests
             }
         }
 
+        /// <summary>
+        /// Job 2: the header takes a send date and a typed tracking number beside its lookup button; the
+        /// courier is pick-only.
+        /// </summary>
         [Fact]
         public void HeaderTakesDateAndTrackingNumberAndPicksCourier()
         {
@@ -62,6 +70,10 @@ namespace EvtaDor.BizPeri.Client.WinUI.Tests
             }
         }
 
+        /// <summary>
+        /// Job 3: each number shows two decimals, extra digits cut and no grouping, once the focus leaves it;
+        /// the other details take text or stay read-only.
+        /// </summary>
         [Fact]
         public void ShipmentNumbersShowTwoDecimalsCutWhenLeft()
         {
@@ -85,6 +97,9 @@ namespace EvtaDor.BizPeri.Client.WinUI.Tests
             }
         }
 
+        /// <summary>
+        /// Job 3's checked mistake: a number box left empty or holding letters shows 0.00.
+        /// </summary>
         [Fact]
         public void ShipmentNumberLeftEmptyOrWithLettersShowsZero()
         {
@@ -95,6 +110,9 @@ namespace EvtaDor.BizPeri.Client.WinUI.Tests
             }
         }
 
+        /// <summary>
+        /// Job 4: every input of the sender company tab takes text.
+        /// </summary>
         [Fact]
         public void SenderCompanyFieldsTakeText()
         {
@@ -109,6 +127,10 @@ namespace EvtaDor.BizPeri.Client.WinUI.Tests
             }
         }
 
+        /// <summary>
+        /// Job 5: the customer number has its lookup button, the name is read-only, and the address parts take
+        /// text across their whole width.
+        /// </summary>
         [Fact]
         public void RecipientCompanyTakesCustomerNumberAndAddressText()
         {
@@ -132,6 +154,9 @@ namespace EvtaDor.BizPeri.Client.WinUI.Tests
             }
         }
 
+        /// <summary>
+        /// Job 6: the outbound orders grid fills its tab with no caption and holds its two columns.
+        /// </summary>
         [Fact]
         public void OutboundOrdersGridFillsItsTab()
         {
@@ -149,6 +174,9 @@ namespace EvtaDor.BizPeri.Client.WinUI.Tests
             }
         }
 
+        /// <summary>
+        /// Job 7: closing disposes the form and every component in its container, the caption band among them.
+        /// </summary>
         [Fact]
         public void CloseDisposesFormAndItsComponents()
         {
@@ -183,7 +211,8 @@ namespace EvtaDor.BizPeri.Client.WinUI.Tests
         }
 
         /// <summary>
-        /// Types the text where the user would, into a text-button's own text box, and reads what the field holds.
+        /// Types the text where the user would, into a text-button's own text box, and reads what the field
+        /// holds.
         /// </summary>
         private static string Type(Control field, string text)
         {
