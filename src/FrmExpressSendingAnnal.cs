@@ -1206,6 +1206,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
             this.ikNumericTextBox2.TabIndex = 27;
             this.ikNumericTextBox2.Text = "0.00";
             this.ikNumericTextBox2.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.components.Add(this.ikNumericTextBox2);
             // 
             // ikLabel23
             // 

@@ -175,7 +175,8 @@ namespace EvtaDor.BizPeri.Client.WinUI.Tests
         }
 
         /// <summary>
-        /// Job 7: closing disposes the form and every component in its container, the caption band among them.
+        /// Job 7: closing disposes the form and every component in its container, the caption band and the
+        /// unplaced number box among them.
         /// </summary>
         [Fact]
         public void CloseDisposesFormAndItsComponents()
@@ -184,9 +185,13 @@ namespace EvtaDor.BizPeri.Client.WinUI.Tests
             Control band = Find<Control>(form, "ikGradualLabel1");
             IContainer components = band.Site.Container;
             components.Add(new Component());
+            Control unplaced = (Control)typeof(FrmExpressSendingAnnal)
+                .GetField("ikNumericTextBox2", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                .GetValue(form);
             form.Close();
             Assert.True(form.IsDisposed);
             Assert.True(band.IsDisposed);
+            Assert.True(unplaced.IsDisposed);
             Assert.Empty(components.Components);
         }
 
