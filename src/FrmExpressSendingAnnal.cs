@@ -14,7 +14,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
     {
         private IKPanel ikPanel1;
         private IKPanel ikPanel2;
-        private IKLabel lbShortName;
+        private IKLabel lbSendingDate;
         private IKLabel lbNo;
         private IKTextButton tbNo;
         private IKGradualLabel ikGradualLabel1;
@@ -222,7 +222,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
             this.ikDataGridTextBoxColumn1 = new Infoking.BizPeri.Windows.Control.IKDataGridTextBoxColumn();
             this.cbDept = new Infoking.BizPeri.Windows.Control.IKComboBoxEx();
             this.lbDept = new Infoking.Common.Windows.Control.IKLabel();
-            this.lbShortName = new Infoking.Common.Windows.Control.IKLabel();
+            this.lbSendingDate = new Infoking.Common.Windows.Control.IKLabel();
             this.lbNo = new Infoking.Common.Windows.Control.IKLabel();
             this.timeSending = new Infoking.Common.Windows.Control.IKDateTimePicker();
             this.tbNo = new Infoking.BizPeri.Windows.Control.IKTextButton();
@@ -263,7 +263,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
             this.ikPanel2.Controls.Add(this.ikTabControl1);
             this.ikPanel2.Controls.Add(this.cbDept);
             this.ikPanel2.Controls.Add(this.lbDept);
-            this.ikPanel2.Controls.Add(this.lbShortName);
+            this.ikPanel2.Controls.Add(this.lbSendingDate);
             this.ikPanel2.Controls.Add(this.lbNo);
             this.ikPanel2.Controls.Add(this.timeSending);
             this.ikPanel2.Controls.Add(this.tbNo);
@@ -1078,15 +1078,15 @@ namespace EvtaDor.BizPeri.Client.WinUI
             this.lbDept.Text = "快递公司：";
             this.lbDept.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
-            // lbShortName
+            // lbSendingDate
             // 
-            this.lbShortName.FlatStyle = System.Windows.Forms.FlatStyle.System;
-            this.lbShortName.Location = new System.Drawing.Point(4, 12);
-            this.lbShortName.Name = "lbShortName";
-            this.lbShortName.Size = new System.Drawing.Size(108, 20);
-            this.lbShortName.TabIndex = 0;
-            this.lbShortName.Text = "寄件日期：";
-            this.lbShortName.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.lbSendingDate.FlatStyle = System.Windows.Forms.FlatStyle.System;
+            this.lbSendingDate.Location = new System.Drawing.Point(4, 12);
+            this.lbSendingDate.Name = "lbSendingDate";
+            this.lbSendingDate.Size = new System.Drawing.Size(108, 20);
+            this.lbSendingDate.TabIndex = 0;
+            this.lbSendingDate.Text = "寄件日期：";
+            this.lbSendingDate.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // lbNo
             // 
