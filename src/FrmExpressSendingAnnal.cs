@@ -35,7 +35,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
         private IKCheckBox ckPrevBill;
         private IKLabel lbCarriage;
         private IKDateTimeText dttlastmoddate;
-        private IKLabel lblastmoddate;
+        private IKLabel lblastmoduser;
         private IKTextBox txtlastmoduser;
         private IKTextBox txtComment;
         private IKLabel lbComment;
@@ -174,7 +174,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
             this.ckPrevBill = new Infoking.Common.Windows.Control.IKCheckBox();
             this.lbCarriage = new Infoking.Common.Windows.Control.IKLabel();
             this.dttlastmoddate = new Infoking.BizPeri.Windows.Control.IKDateTimeText();
-            this.lblastmoddate = new Infoking.Common.Windows.Control.IKLabel();
+            this.lblastmoduser = new Infoking.Common.Windows.Control.IKLabel();
             this.txtlastmoduser = new Infoking.Common.Windows.Control.IKTextBox();
             this.txtComment = new Infoking.Common.Windows.Control.IKTextBox();
             this.lbComment = new Infoking.Common.Windows.Control.IKLabel();
@@ -317,7 +317,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
             this.tabPage1.Controls.Add(this.ckPrevBill);
             this.tabPage1.Controls.Add(this.lbCarriage);
             this.tabPage1.Controls.Add(this.dttlastmoddate);
-            this.tabPage1.Controls.Add(this.lblastmoddate);
+            this.tabPage1.Controls.Add(this.lblastmoduser);
             this.tabPage1.Controls.Add(this.txtlastmoduser);
             this.tabPage1.Controls.Add(this.txtComment);
             this.tabPage1.Controls.Add(this.lbComment);
@@ -563,15 +563,15 @@ namespace EvtaDor.BizPeri.Client.WinUI
             this.dttlastmoddate.TabIndex = 23;
             this.dttlastmoddate.TabStop = false;
             // 
-            // lblastmoddate
+            // lblastmoduser
             // 
-            this.lblastmoddate.FlatStyle = System.Windows.Forms.FlatStyle.System;
-            this.lblastmoddate.Location = new System.Drawing.Point(8, 265);
-            this.lblastmoddate.Name = "lblastmoddate";
-            this.lblastmoddate.Size = new System.Drawing.Size(96, 16);
-            this.lblastmoddate.TabIndex = 21;
-            this.lblastmoddate.Text = "最后修改人：";
-            this.lblastmoddate.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.lblastmoduser.FlatStyle = System.Windows.Forms.FlatStyle.System;
+            this.lblastmoduser.Location = new System.Drawing.Point(8, 265);
+            this.lblastmoduser.Name = "lblastmoduser";
+            this.lblastmoduser.Size = new System.Drawing.Size(96, 16);
+            this.lblastmoduser.TabIndex = 21;
+            this.lblastmoduser.Text = "最后修改人：";
+            this.lblastmoduser.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // txtlastmoduser
             // 
