@@ -101,9 +101,9 @@ namespace EvtaDor.BizPeri.Client.WinUI
         private IKNumericTextBox ikNumericTextBox2;
         private IKButton ikButton1;
         private IKLabel ikLabel23;
-        private IKTextBox txtAudi;
+        private IKTextBox txtAuditor;
         /// <summary>
-        /// Read-only approval date, shown alongside the approver in txtAudi.
+        /// Read-only approval date, shown alongside the approver in txtAuditor.
         /// </summary>
         private IKDateTimeText dtAssessDate;
         private IKTextButton ikTextButton1;
@@ -230,7 +230,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
             this.ikGradualLabel1 = new Infoking.BizPeri.Windows.Control.IKGradualLabel( this.components );
             this.ikNumericTextBox2 = new Infoking.BizPeri.Windows.Control.IKNumericTextBox();
             this.ikLabel23 = new Infoking.Common.Windows.Control.IKLabel();
-            this.txtAudi = new Infoking.Common.Windows.Control.IKTextBox();
+            this.txtAuditor = new Infoking.Common.Windows.Control.IKTextBox();
             this.dtAssessDate = new Infoking.BizPeri.Windows.Control.IKDateTimeText();
             this.ikTextButton1 = new Infoking.BizPeri.Windows.Control.IKTextButton();
             this.ikPanel1.SuspendLayout();
@@ -293,7 +293,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
             // 
             this.tabPage1.BackColor = System.Drawing.Color.Lavender;
             this.tabPage1.Controls.Add(this.dtAssessDate);
-            this.tabPage1.Controls.Add(this.txtAudi);
+            this.tabPage1.Controls.Add(this.txtAuditor);
             this.tabPage1.Controls.Add(this.ikLabel23);
             this.tabPage1.Controls.Add(this.ikButton1);
             this.tabPage1.Controls.Add(this.ikLabel22);
@@ -1218,14 +1218,14 @@ namespace EvtaDor.BizPeri.Client.WinUI
             this.ikLabel23.Text = "审核人：";
             this.ikLabel23.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
-            // txtAudi
+            // txtAuditor
             // 
-            this.txtAudi.Location = new System.Drawing.Point(104, 288);
-            this.txtAudi.Name = "txtAudi";
-            this.txtAudi.ReadOnly = true;
-            this.txtAudi.Size = new System.Drawing.Size(144, 25);
-            this.txtAudi.TabIndex = 32;
-            this.txtAudi.TabStop = false;
+            this.txtAuditor.Location = new System.Drawing.Point(104, 288);
+            this.txtAuditor.Name = "txtAuditor";
+            this.txtAuditor.ReadOnly = true;
+            this.txtAuditor.Size = new System.Drawing.Size(144, 25);
+            this.txtAuditor.TabIndex = 32;
+            this.txtAuditor.TabStop = false;
             // 
             // dtAssessDate
             // 

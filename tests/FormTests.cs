@@ -90,7 +90,7 @@ namespace EvtaDor.BizPeri.Client.WinUI.Tests
                     Assert.Equal("到付", Type(Find<Control>(form, name), "到付"));
                 }
 
-                foreach (string name in new[] { "txtMaker", "dttMakerDate", "txtlastmoduser", "dttlastmoddate", "txtAudi", "dtAssessDate" })
+                foreach (string name in new[] { "txtMaker", "dttMakerDate", "txtlastmoduser", "dttlastmoddate", "txtAuditor", "dtAssessDate" })
                 {
                     Assert.True(Find<TextBox>(form, name).ReadOnly, name);
                 }
